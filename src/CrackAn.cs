@@ -1,0 +1,33 @@
+using UnityEngine;
+
+[System.Serializable]
+public class CrackAn : MonoBehaviour {
+	public AudioClip CollectSound;
+
+	public virtual void Start() {
+	}
+	
+	public virtual void Update() {
+		bool a=true;
+
+		
+
+		// Clearing CrackAnn makes the animation and sound play once per hit.
+		if (Crack.CrackAnn==a) {
+		
+		animation.Play("CarAn");
+		 	audio.PlayOneShot(CollectSound);
+			Crack.CrackAnn=false;
+		
+		}
+	
+		
+
+		
+		
+	}
+	
+	public virtual void Main() {
+	}
+	
+}
