@@ -59,13 +59,13 @@ public class FailOk : MonoBehaviour {
 			{
 				// Levels 12 and below use Menu1, 13 to 24 use Menu2, and above 24 use Menu3, e.g.
 				// level 13 opens Menu2.
-				if (Level1.level<=12) {
+				if (Menu1.levelgo<=12) {
 			Application.LoadLevel ("Menu1");}
 		
-				if (Level1.level<=24 && Level1.level>12) {
+				if (Menu1.levelgo<=24 && Menu1.levelgo>12) {
 			Application.LoadLevel ("Menu2");}
 			
-				if (Level1.level>24) {
+				if (Menu1.levelgo>24) {
 			Application.LoadLevel ("Menu3");}
 			}
 		}
