@@ -139,7 +139,7 @@ public static class Engine {
 	}
 
 	static MonoBehaviour[] Scripts (IEnumerable<GameObject> owners) {
-		return owners.ToArray().SelectMany(o => o.components.OfType<MonoBehaviour>()).ToArray();
+		return owners.SelectMany(o => o.components.OfType<MonoBehaviour>()).ToArray();
 	}
 
 	/// <summary>
