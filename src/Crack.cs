@@ -5,12 +5,14 @@ public class Crack : MonoBehaviour {
 	public ParticleSystem myParticles;
 	static public bool CrackOver = false;
 	static public bool CrackAnn = false;
+	static public bool CrackAnnOver = false;
 	static public bool FailGui =false;
 
 	public virtual void Start() {
 	
 		// Statics survive a reload, so a new level starts without a stale crash or fail.
 		CrackAnn=false;
+		CrackAnnOver=false;
 		FailGui=false;
 		CrackOver=false;
 	}
@@ -31,12 +33,13 @@ bool a=true;
 			
 			
 			// A wall hit fails the level. CrackAnn is cleared by CrackAn after its animation and
-			// sound.
+			// sound, CrackAnnOver by FailOk after "Over".
 			CrackOver=true;
 		
 			FailGui=true;
 			rigidbody.isKinematic=true;
 			CrackAnn=true;
+			CrackAnnOver=true;
 			iPhoneUtils.Vibrate();
 			myParticles.Play();
 		

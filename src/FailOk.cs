@@ -27,10 +27,11 @@ public class FailOk : MonoBehaviour {
 		bool a=true;
 
 		
-		// Timeup is cleared here, so "Over" starts once per timeout. CrackAnn is cleared
-		// elsewhere.
-		if (Crack.CrackAnn==a || CounDownOver.Timeup==a) {
+		// Timeup and CrackAnnOver are cleared here, so "Over" starts once per timeout and once
+		// per hit. CrackAnn is CrackAn's own.
+		if (Crack.CrackAnnOver==a || CounDownOver.Timeup==a) {
 		
+			Crack.CrackAnnOver=false;
 			CounDownOver.Timeup=false;
 			animation.Play("Over");
 		}
@@ -74,9 +75,9 @@ public class FailOk : MonoBehaviour {
 
 		if (CounDownOver.Timeupend==a) {
 			
-			// Centred on Button4Pos as a fraction of Screen size, e.g. (0.5,0.5) with 100x100 on
-			// an 800-wide screen gives x = 400 - 50 = 350.
-			if (GUI.Button(   new Rect((Screen.width*Button4Pos.x) - Button4Size.x/2,(Screen.height*Button4Pos.y) - Button4Size.y/2, Button4Size.x, Button4Size.y),"")){
+			// Centred on Button4Pos as a fraction of the 800x480 base, which the GUI matrix scales
+			// to the screen, e.g. (0.5,0.5) with 100x100 gives x = 400 - 50 = 350.
+			if (GUI.Button(   new Rect((baseW*Button4Pos.x) - Button4Size.x/2,(baseH*Button4Pos.y) - Button4Size.y/2, Button4Size.x, Button4Size.y),"")){
 				
 				
 			}

@@ -14,7 +14,7 @@ public class Muti : MonoBehaviour {
 	/// </summary>
 	public virtual void Update () {
 		Touch touch = default(Touch);
-		if (Input.touchCount == 1)
+		if (Input.touchCount == 1 || Input.touchCount == 2)
 		{
 			touch = Input.touches[0];
 			if ((touch.phase == TouchPhase.Began) && (GetComponent<GUITexture>().HitTest(touch.position)))

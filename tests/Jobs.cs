@@ -102,11 +102,14 @@ public class Jobs : Play {
 
 	[Fact]
 	public void RunningOutOfTimeFailsTheLevel () {
+		Screen.width = 1600;
+		Screen.height = 960;
 		Drive(1);
 		Engine.Wait(6.5f);
 		Assert.Contains("text Timer \"13\"", Engine.Look());
 		Engine.Wait(14);
 		Assert.Equal(new[] { "vibrate", "sound TimeUp", "animation Over" }, Said.Skip(5));
+		Assert.Contains("button \"\" 700,92 200x200 TimeUp", Engine.Look());
 		Assert.True(Car.rigidbody.isKinematic);
 		Assert.True(Shows("Retry") && Shows("Menu"));
 	}
@@ -115,7 +118,7 @@ public class Jobs : Play {
 	public void HittingTheWallFailsTheLevel () {
 		Drive(1);
 		Enter("Wall");
-		Assert.Equal(new[] { "vibrate", "particles Car", "animation CarAn", "sound Crash" }, Said.Skip(5));
+		Assert.Equal(new[] { "vibrate", "particles Car", "animation CarAn", "sound Crash", "animation Over" }, Said.Skip(5));
 		Assert.True(Car.rigidbody.isKinematic);
 		Assert.True(Shows("Retry") && Shows("Menu"));
 	}

@@ -27,6 +27,8 @@ public abstract class Play {
 	protected static void Restart () {
 		foreach (var flag in typeof(LoadStage).GetFields(BindingFlags.Static | BindingFlags.Public)) flag.SetValue(null, 0);
 		Menu1.levelgo = 0;
+		Screen.width = 800;
+		Screen.height = 480;
 		PlayerPrefs.file = PlayerPrefs.file;
 	}
 
