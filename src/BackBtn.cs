@@ -29,27 +29,26 @@ public class BackBtn : MonoBehaviour {
 	}
 	
 	public virtual void OnGUI() {
-bool a=true;
 
 		// Must come before any GUI call so every Rect below is in 800x480 layout units.
 		GUIUtility.ScaleAroundPivot(scale, Vector2.zero);
 		if (Input.GetKeyDown(KeyCode.Escape))
 		{
-			WindowSwitch = a;
-			GOback = a;
+			WindowSwitch = true;
+			GOback = true;
 		}
 		if (Con==false) {
 		
 		GUI.skin=CanBack;
 	if (GUI.Button(new Rect(695, 10, 80, 80), "")){
 
-			WindowSwitch = a;
-			GOback= a;
+			WindowSwitch = true;
+			GOback= true;
 			}
 		}
 	// The window shows only while both flags are true. "No" clears only WindowSwitch, and GOback
 	// stays set.
-	if (GOback==a && WindowSwitch==a ) {
+	if (GOback==true && WindowSwitch==true ) {
 		
 		GUI.skin=BackMenu;
         windowRect = GUI.Window(0, windowRect,this.WindowContain, "Do You Want To Exit?");

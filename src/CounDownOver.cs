@@ -25,9 +25,8 @@ public class CounDownOver : MonoBehaviour {
 	}
 	
 	public virtual void Update() {
-bool a=true;
 	// The countdown runs only while play is allowed and the level is neither failed nor won.
-	if (StartCanGo.CanGo==a && Crack.FailGui==false && Win.WINOK == false) {
+	if (StartCanGo.CanGo==true && Crack.FailGui==false && Win.WINOK == false) {
 	
 		myTimer -= Time.deltaTime;
 		if (myTimer>0 && Crack.FailGui==false) {
@@ -46,14 +45,14 @@ bool a=true;
 			
 			
 		Crack.FailGui = true;
-		TimeupS = a;
-		Timeup = a;
+		TimeupS = true;
+		Timeup = true;
 		iPhoneUtils.Vibrate();
 
 		Timeupend=true;
 		}
 	
-			if (TimeupS==a) {
+			if (TimeupS==true) {
 				
 				audio.PlayOneShot(CollectSound);
 				TimeupS=false;

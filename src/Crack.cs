@@ -18,13 +18,12 @@ public class Crack : MonoBehaviour {
 	}
 	
 	public virtual void Update() {
-bool a=true;
-	if (Win.WINOK==a || CounDownOver.Timeupend==a) {
+	if (Win.WINOK==true || CounDownOver.Timeupend==true) {
 			
 			
 			StartCanGo.CanGo=false;
 			// Freezes the car and stops play once the level is won or timed out.
-			rigidbody.isKinematic=a;}
+			rigidbody.isKinematic=true;}
 	}
 	
 	public virtual void OnTriggerEnter(Collider other)

@@ -8,12 +8,11 @@ public class CrackAn : MonoBehaviour {
 	}
 	
 	public virtual void Update() {
-		bool a=true;
 
 		
 
 		// Clearing CrackAnn makes the animation and sound play once per hit.
-		if (Crack.CrackAnn==a) {
+		if (Crack.CrackAnn==true) {
 		
 		animation.Play("CarAn");
 		 	audio.PlayOneShot(CollectSound);

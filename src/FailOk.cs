@@ -24,12 +24,11 @@ public class FailOk : MonoBehaviour {
 }
 
 	public virtual void Update() {
-		bool a=true;
 
 		
 		// Timeup and CrackAnnOver are cleared here, so "Over" starts once per timeout and once
 		// per hit. CrackAnn is CrackAn's own.
-		if (Crack.CrackAnnOver==a || CounDownOver.Timeup==a) {
+		if (Crack.CrackAnnOver==true || CounDownOver.Timeup==true) {
 		
 			Crack.CrackAnnOver=false;
 			CounDownOver.Timeup=false;
@@ -40,12 +39,11 @@ public class FailOk : MonoBehaviour {
 	public virtual void OnGUI() {
 	
 	
-		bool a=true;
 
 		GUI.skin=StartSkin;
 		GUIUtility.ScaleAroundPivot(scale, Vector2.zero);
 		// Retry and Menu appear after a failure and after a win.
-		if (Crack.FailGui==a || Win.WINOK==a) {
+		if (Crack.FailGui==true || Win.WINOK==true) {
 		
 		
 		if (GUI.Button(new Rect(355, 160, 80, 80),"Retry")){
@@ -73,7 +71,7 @@ public class FailOk : MonoBehaviour {
 	}
 		GUI.skin=StartSkin2;
 
-		if (CounDownOver.Timeupend==a) {
+		if (CounDownOver.Timeupend==true) {
 			
 			// Centred on Button4Pos as a fraction of the 800x480 base, which the GUI matrix scales
 			// to the screen, e.g. (0.5,0.5) with 100x100 gives x = 400 - 50 = 350.

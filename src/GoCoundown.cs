@@ -10,10 +10,9 @@ public class GoCoundown : MonoBehaviour {
 	}
 	
 	public virtual void Update() {
-		bool a=true;
 
 		// Coun is shown only while all four corners are OK and CoundownOk has not passed 4.
-		if (ParkLd.LeftDownOk==a  && ParkRd.RightDownOk==a && ParkRup.RightUpOk==a && ParkLup.LeftUpOk==a && !(ParkCoundown.CoundownOk>4)) {
+		if (ParkLd.LeftDownOk==true  && ParkRd.RightDownOk==true && ParkRup.RightUpOk==true && ParkLup.LeftUpOk==true && !(ParkCoundown.CoundownOk>4)) {
 		Coun.active=true;}
 else {
 	Coun.active=false;}

@@ -54,8 +54,6 @@ Menu1  : MonoBehaviour {
         scale = new Vector2((float)Screen.width / baseW, (float)Screen.height / baseH);
     }
 	void OnGUI() {
-		// Test==Test1 is true exactly when Test is true.
-		var Test1 = true;
 
 		
 		GUI.skin = StartSkin;
@@ -76,7 +74,7 @@ Menu1  : MonoBehaviour {
 		
 		// Each level button exists only while its flag is 1 or Test is on. A hidden button cannot
 		// be clicked.
-		if (LoadStage.level2go==1 || Test==Test1){
+		if (LoadStage.level2go==1 || Test==true){
 			if (GUI.Button(new Rect(215,100,90,90), "2")){	
 				levelgo = 2;
 				Application.LoadLevel("preload");	
@@ -84,42 +82,42 @@ Menu1  : MonoBehaviour {
 			}
 		}		
 		
-		if (LoadStage.level3go==1 || Test==Test1){
+		if (LoadStage.level3go==1 || Test==true){
 			if (GUI.Button(new Rect(295,100,90,90), "3")){
 					levelgo = 3;			
 					Application.LoadLevel("preload");					 
 					}
 		}
 		
-		if (LoadStage.level4go==1 || Test==Test1){
+		if (LoadStage.level4go==1 || Test==true){
 					if (GUI.Button(new Rect(375,100,90,90), "4")){
 					levelgo = 4;			
 					Application.LoadLevel("preload");					 
 					}
 		}
 
-	    if (LoadStage.level5go==1 || Test==Test1){
+	    if (LoadStage.level5go==1 || Test==true){
 					if (GUI.Button(new Rect(455,100,90,90), "5")){
 					levelgo = 5;			
 					Application.LoadLevel("preload");					 
 					}
 				}
 		
-	   if (LoadStage.level6go==1 || Test==Test1){
+	   if (LoadStage.level6go==1 || Test==true){
 				   if (GUI.Button(new Rect(535,100,90,90), "6")){
 					levelgo = 6;			
 					Application.LoadLevel("preload");					 
 					}
 				}
 				
-	   if (LoadStage.level7go==1 || Test==Test1){
+	   if (LoadStage.level7go==1 || Test==true){
 				   if (GUI.Button(new Rect(135,215,90,90), "7")){
 				     levelgo = 7;			
 					Application.LoadLevel("preload");					 
 					}
 				}
 
-	   if (LoadStage.level8go==1 || Test==Test1){
+	   if (LoadStage.level8go==1 || Test==true){
 				   if (GUI.Button(new Rect(215,215,90,90), "8")){
 					levelgo = 8;			
 					Application.LoadLevel("preload");					 
@@ -127,28 +125,28 @@ Menu1  : MonoBehaviour {
 				}
 
 
-	   if (LoadStage.level9go==1 || Test==Test1){
+	   if (LoadStage.level9go==1 || Test==true){
 				   if (GUI.Button(new Rect(295,215,90,90), "9")){
 					levelgo = 9;			
 					Application.LoadLevel("preload");					 
 					}
 				}
 
-	    if (LoadStage.level10go==1 || Test==Test1){
+	    if (LoadStage.level10go==1 || Test==true){
 					if (GUI.Button(new Rect(375,215,90,90), "10")){
 					levelgo = 10;			
 					Application.LoadLevel("preload");					 
 					}
 				}
 
-	    if (LoadStage.level11go==1 || Test==Test1){
+	    if (LoadStage.level11go==1 || Test==true){
 					if (GUI.Button(new Rect(455,215,90,90), "11")){
 					levelgo = 11;			
 					Application.LoadLevel("preload");					 
 					}
 				}
 
-	    if (LoadStage.level12go==1 || Test==Test1){
+	    if (LoadStage.level12go==1 || Test==true){
 					if (GUI.Button(new Rect(535,215,90,90), "12")){
 					levelgo = 12;			
 					Application.LoadLevel("preload");					 
@@ -159,7 +157,7 @@ Menu1  : MonoBehaviour {
 		GUI.skin = StartSkin2;
 
 	    // Next opens page 2 only once level 13, the first level on that page, is unlocked.
-	    if (LoadStage.level13go==1 || Test==Test1){
+	    if (LoadStage.level13go==1 || Test==true){
 					if (GUI.Button(new Rect(600,65,200,200), "Next")){
 					
 					Application.LoadLevel("Menu2");					 

@@ -45,7 +45,6 @@ Menu2 : MonoBehaviour {
 	/// rows at y = 100 and y = 215.
 	/// </summary>
 	void OnGUI () {
-	    var Test1 = true;
 		// The background is drawn before the skin is set and before scaling, so it fills the real
 		// screen.
 		GUI.DrawTexture(new Rect(0,0,Screen.width,Screen.height),BackGround);
@@ -59,7 +58,7 @@ Menu2 : MonoBehaviour {
 		
 	    // Level 13's button shows on page 2 only when the flag that revealed Next on page 1 is
 	    // also set, so the two screens stay in agreement.
-	    if (LoadStage.level13go==1 || Test==Test1){
+	    if (LoadStage.level13go==1 || Test==true){
 					if (GUI.Button(new Rect(135,100,90,90), "13")){
 					// The choice is stored in Menu1's static field, because that is the one shared
 					// slot all three pages write to before loading "preload".
@@ -70,7 +69,7 @@ Menu2 : MonoBehaviour {
 					}
 				}
 		
-		if (LoadStage.level14go==1 || Test==Test1){
+		if (LoadStage.level14go==1 || Test==true){
 			if (GUI.Button(new Rect(215,100,90,90), "14")){
 				Menu1.levelgo = 14;
 				Application.LoadLevel("preload");	
@@ -78,7 +77,7 @@ Menu2 : MonoBehaviour {
 			}
 		}		
 		
-		if (LoadStage.level15go==1 || Test==Test1){
+		if (LoadStage.level15go==1 || Test==true){
 			if (GUI.Button(new Rect(295,100,90,90), "15")){
 					Menu1.levelgo = 15;
 					Application.LoadLevel("preload");	
@@ -86,35 +85,35 @@ Menu2 : MonoBehaviour {
 					}
 		}
 		
-		if (LoadStage.level16go==1 || Test==Test1){
+		if (LoadStage.level16go==1 || Test==true){
 					if (GUI.Button(new Rect(375,100,90,90), "16")){
 					Menu1.levelgo = 16;
 					Application.LoadLevel("preload");						
 					}
 		}
 
-	    if (LoadStage.level17go==1 || Test==Test1){
+	    if (LoadStage.level17go==1 || Test==true){
 					if (GUI.Button(new Rect(455,100,90,90), "17")){
 					Menu1.levelgo = 17;
 					Application.LoadLevel("preload");						
 					}
 				}
 		
-	   if (LoadStage.level18go==1 || Test==Test1){
+	   if (LoadStage.level18go==1 || Test==true){
 				   if (GUI.Button(new Rect(535,100,90,90), "18")){
 					Menu1.levelgo = 18;
 					Application.LoadLevel("preload");					 
 					}
 				}
 				
-	   if (LoadStage.level19go==1 || Test==Test1){
+	   if (LoadStage.level19go==1 || Test==true){
 				   if (GUI.Button(new Rect(135,215,90,90), "19")){
 				     Menu1.levelgo = 19;
 					Application.LoadLevel("preload");					 
 					}
 				}
 
-	   if (LoadStage.level20go==1 || Test==Test1){
+	   if (LoadStage.level20go==1 || Test==true){
 				   if (GUI.Button(new Rect(215,215,90,90), "20")){
 					Menu1.levelgo = 20;
 					Application.LoadLevel("preload");					 
@@ -122,28 +121,28 @@ Menu2 : MonoBehaviour {
 				}
 
 
-	   if (LoadStage.level21go==1 || Test==Test1){
+	   if (LoadStage.level21go==1 || Test==true){
 				   if (GUI.Button(new Rect(295,215,90,90), "21")){
 					Menu1.levelgo = 21;
 					Application.LoadLevel("preload");					 
 					}
 				}
 
-	    if (LoadStage.level22go==1 || Test==Test1){
+	    if (LoadStage.level22go==1 || Test==true){
 					if (GUI.Button(new Rect(375,215,90,90), "22")){
 					Menu1.levelgo = 22;
 					Application.LoadLevel("preload");					 
 					}
 				}
 
-	    if (LoadStage.level23go==1 || Test==Test1){
+	    if (LoadStage.level23go==1 || Test==true){
 					if (GUI.Button(new Rect(455,215,90,90), "23")){
 					Menu1.levelgo = 23;
 					Application.LoadLevel("preload");					 
 					}
 				}
 
-	    if (LoadStage.level24go==1 || Test==Test1){
+	    if (LoadStage.level24go==1 || Test==true){
 					if (GUI.Button(new Rect(535,215,90,90), "24")){
 					Menu1.levelgo = 24;
 					Application.LoadLevel("preload");					 
@@ -153,7 +152,7 @@ Menu2 : MonoBehaviour {
 		GUI.skin = StartSkin2;
 
 	    // Next opens page 3 only once level 25, its first level, is unlocked.
-	    if (LoadStage.level25go==1 || Test==Test1){
+	    if (LoadStage.level25go==1 || Test==true){
 					if (GUI.Button(new Rect(600,65,200,200), "Next")){
 					
 					Application.LoadLevel("Menu3");					 

@@ -48,7 +48,6 @@ Menu3 : MonoBehaviour {
 	/// 37.
 	/// </summary>
 	void OnGUI() {
-	   var Test1 = true;
 	   // The background is drawn unscaled to cover the full real screen before the 800x480 layout
 	   // is applied.
 	   GUI.DrawTexture(new Rect(0,0,Screen.width,Screen.height),BackGround);
@@ -60,7 +59,7 @@ Menu3 : MonoBehaviour {
 		GUIUtility.ScaleAroundPivot(scale, Vector2.zero);
 		
 		//----------------------------------------------------
-	    if (LoadStage.level25go==1 || Test==Test1){
+	    if (LoadStage.level25go==1 || Test==true){
 					if (GUI.Button(new Rect(135,100,90,90), "25")){
 					
 					// The same shared static as on the other pages, read once "preload" has
@@ -70,7 +69,7 @@ Menu3 : MonoBehaviour {
 					}
 				}
 		
-		if (LoadStage.level26go==1 || Test==Test1){
+		if (LoadStage.level26go==1 || Test==true){
 			if (GUI.Button(new Rect(215,100,90,90), "26")){
 				
 				Menu1.levelgo = 26;
@@ -79,7 +78,7 @@ Menu3 : MonoBehaviour {
 			}
 		}		
 		
-		if (LoadStage.level27go==1 || Test==Test1){
+		if (LoadStage.level27go==1 || Test==true){
 			if (GUI.Button(new Rect(295,100,90,90), "27")){
 					
 					Menu1.levelgo = 27;
@@ -88,7 +87,7 @@ Menu3 : MonoBehaviour {
 					}
 		}
 		
-		if (LoadStage.level28go==1 || Test==Test1){
+		if (LoadStage.level28go==1 || Test==true){
 					if (GUI.Button(new Rect(375,100,90,90), "28")){
 					
 					Menu1.levelgo = 28;
@@ -96,7 +95,7 @@ Menu3 : MonoBehaviour {
 					}
 		}
 
-	    if (LoadStage.level29go==1 || Test==Test1){
+	    if (LoadStage.level29go==1 || Test==true){
 					if (GUI.Button(new Rect(455,100,90,90), "29")){
 					
 					Menu1.levelgo = 29;
@@ -104,7 +103,7 @@ Menu3 : MonoBehaviour {
 					}
 				}
 		
-	   if (LoadStage.level30go==1 || Test==Test1){
+	   if (LoadStage.level30go==1 || Test==true){
 				   if (GUI.Button(new Rect(535,100,90,90), "30")){
 					
 					Menu1.levelgo = 30;
@@ -112,7 +111,7 @@ Menu3 : MonoBehaviour {
 					}
 				}
 				
-	   if (LoadStage.level31go==1 || Test==Test1){
+	   if (LoadStage.level31go==1 || Test==true){
 				   if (GUI.Button(new Rect(135,215,90,90), "31")){
 				     
 				     Menu1.levelgo = 31;
@@ -120,7 +119,7 @@ Menu3 : MonoBehaviour {
 					}
 				}
 
-	   if (LoadStage.level32go==1 || Test==Test1){
+	   if (LoadStage.level32go==1 || Test==true){
 				   if (GUI.Button(new Rect(215,215,90,90), "32")){
 					
 					Menu1.levelgo = 32;
@@ -129,7 +128,7 @@ Menu3 : MonoBehaviour {
 				}
 
 
-	   if (LoadStage.level33go==1 || Test==Test1){
+	   if (LoadStage.level33go==1 || Test==true){
 				   if (GUI.Button(new Rect(295,215,90,90), "33")){
 					
 					Menu1.levelgo = 33;
@@ -137,7 +136,7 @@ Menu3 : MonoBehaviour {
 					}
 				}
 
-	    if (LoadStage.level34go==1 || Test==Test1){
+	    if (LoadStage.level34go==1 || Test==true){
 					if (GUI.Button(new Rect(375,215,90,90), "34")){
 					
 					Menu1.levelgo = 34;
@@ -145,7 +144,7 @@ Menu3 : MonoBehaviour {
 					}
 				}
 
-	    if (LoadStage.level35go==1 || Test==Test1){
+	    if (LoadStage.level35go==1 || Test==true){
 					if (GUI.Button(new Rect(455,215,90,90), "35")){
 					
 					Menu1.levelgo = 35;
@@ -153,7 +152,7 @@ Menu3 : MonoBehaviour {
 					}
 				}
 
-	    if (LoadStage.level36go==1 || Test==Test1){
+	    if (LoadStage.level36go==1 || Test==true){
 					if (GUI.Button(new Rect(535,215,90,90), "36")){
 					
 					Menu1.levelgo = 36;
@@ -164,7 +163,7 @@ Menu3 : MonoBehaviour {
 		GUI.skin = StartSkin2;
 
 	    // Shown only once level 37 is unlocked, in the slot the other pages use for Next.
-	    if (LoadStage.level37go==1 || Test==Test1){
+	    if (LoadStage.level37go==1 || Test==true){
 					if (GUI.Button(new Rect(600,65,200,200), "?")){
 					
 					

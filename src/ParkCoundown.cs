@@ -22,11 +22,10 @@ public class ParkCoundown : MonoBehaviour {
 	/// after passing 5 and its whole part can reach 6.
 	/// </summary>
 	public virtual void Update () {
-		bool atrue = true;
 		GetComponent<GUITexture>().texture = DiamondTexture[ParkCoundown.CoundownOk2];
 		// Time builds up only while all four corner sensors report contact and no crash has ended
 		// the round. Leaving a sensor pauses the count but does not reset it.
-		if (((((ParkLd.LeftDownOk == atrue) && (ParkRd.RightDownOk == atrue)) && (ParkRup.RightUpOk == atrue)) && (ParkLup.LeftUpOk == atrue)) && (ParkCoundown.CoundownOk <= 5) && !Crack.CrackOver)
+		if (((((ParkLd.LeftDownOk == true) && (ParkRd.RightDownOk == true)) && (ParkRup.RightUpOk == true)) && (ParkLup.LeftUpOk == true)) && (ParkCoundown.CoundownOk <= 5) && !Crack.CrackOver)
 		{
 			ParkCoundown.CoundownOk += Time.deltaTime;
 			// Truncates, so 2.9 seconds shows texture 2.

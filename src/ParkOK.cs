@@ -13,8 +13,7 @@ public class ParkOK : MonoBehaviour {
 	/// Logs every frame while all four corner sensors report contact.
 	/// </summary>
 	public virtual void Update () {
-		bool atrue = true;
-		if ((((ParkLd.LeftDownOk == atrue) && (ParkRd.RightDownOk == atrue)) && (ParkRup.RightUpOk == atrue)) && (ParkLup.LeftUpOk == atrue))
+		if ((((ParkLd.LeftDownOk == true) && (ParkRd.RightDownOk == true)) && (ParkRup.RightUpOk == true)) && (ParkLup.LeftUpOk == true))
 		{
 			print("Good");
 		}

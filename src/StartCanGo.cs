@@ -19,7 +19,6 @@ public class StartCanGo : MonoBehaviour {
 	}
 
 	public virtual void Update () {
-		bool atrue = true;
 		if (!StartCanGo.CanGo)
 		{
 			// While the car is kinematic, physics does not move it.
@@ -27,7 +26,7 @@ public class StartCanGo : MonoBehaviour {
 		}
 		// A failure locks the car again. While FailGui is set, the car is never released back to
 		// physics, and any existing kinematic state is left as it is.
-		if (((StartCanGo.CanGo == atrue) && !Crack.FailGui))
+		if (((StartCanGo.CanGo == true) && !Crack.FailGui))
 		{
 			rigidbody.isKinematic = false;
 		}
