@@ -22,7 +22,7 @@ public class BackBtn : MonoBehaviour {
 	public virtual void Awake() {
 	// Maps the 800x480 layout to the real screen, e.g. a 1600x960 screen gives scale (2,2), so the
 	// 80x80 button at (695,10) is drawn 160x160 at (1390,20).
-	scale = new Vector2(float.Parse(Screen.width.ToString()) / baseW, float.Parse(Screen.height.ToString()) / baseH);
+	scale = new Vector2(Screen.width / baseW, Screen.height / baseH);
 	}
 
 	public virtual void Update() {

@@ -20,7 +20,7 @@ public class CamChange : MonoBehaviour {
 	
 	public virtual void Awake() {
 	// Same 800x480 to screen scaling as the back button, e.g. 1600x960 gives (2,2).
-	scale = new Vector2(float.Parse(Screen.width.ToString()) / baseW, float.Parse(Screen.height.ToString()) / baseH);
+	scale = new Vector2(Screen.width / baseW, Screen.height / baseH);
 	
 	}
 

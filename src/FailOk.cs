@@ -20,7 +20,7 @@ public class FailOk : MonoBehaviour {
 	}
 	
 	public virtual void Awake() {
-	scale = new Vector2(float.Parse(Screen.width.ToString()) / baseW, float.Parse(Screen.height.ToString()) / baseH);
+	scale = new Vector2(Screen.width / baseW, Screen.height / baseH);
 }
 
 	public virtual void Update() {

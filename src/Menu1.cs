@@ -51,7 +51,7 @@ Menu1  : MonoBehaviour {
         // Set once, so a later change in resolution is not picked up. For example, 1280x720 gives
         // a scale of (1.6, 1.5). The axes scale separately, so square buttons can turn into
         // rectangles.
-        scale = new Vector2((float)Screen.width / baseW, (float)Screen.height / baseH);
+        scale = new Vector2(Screen.width / baseW, Screen.height / baseH);
     }
 	void OnGUI() {
 

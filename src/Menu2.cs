@@ -38,7 +38,7 @@ Menu2 : MonoBehaviour {
 		
 	}
 	void Awake () {
-        scale = new Vector2((float)Screen.width / baseW, (float)Screen.height / baseH);
+        scale = new Vector2(Screen.width / baseW, Screen.height / baseH);
     }
 	/// <summary>
 	/// Page 2 uses the same 800x480 grid as Menu1: two rows of six buttons, 80 units apart, with

@@ -35,7 +35,7 @@ Menu3 : MonoBehaviour {
 		
 	}
 	void Awake () {
-	scale = new Vector2((float)Screen.width / baseW, (float)Screen.height / baseH);
+	scale = new Vector2(Screen.width / baseW, Screen.height / baseH);
     }
 	
 	// Update is called once per frame

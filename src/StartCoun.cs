@@ -56,7 +56,7 @@ public class StartCoun : MonoBehaviour {
 			GUI.skin = Con;
 			GUI.color = Color.white;
 			// Centred on a fraction of the screen, using a pixel size.
-			GUI.Box(new Rect((float)Screen.width * Button1Pos.x - Button1Size.x / 2f,(float)Screen.height * Button1Pos.y - Button1Size.y / 2f,Button1Size.x,Button1Size.y),countdown);
+			GUI.Box(new Rect(Screen.width * Button1Pos.x - Button1Size.x / 2f,Screen.height * Button1Pos.y - Button1Size.y / 2f,Button1Size.x,Button1Size.y),countdown);
 		}
 	}
 	

@@ -36,7 +36,7 @@ public class StartMenu : MonoBehaviour {
 		// The GUI is laid out for 800x480 and scaled to the real screen. A 1600x960 screen gives a
 		// scale of (2, 2). The scale is computed once, so a later change in screen size is not
 		// picked up.
-		scale = new Vector2((float)UnityBuiltins.parseFloat(Screen.width) / baseW, (float)UnityBuiltins.parseFloat(Screen.height) / baseH);
+		scale = new Vector2(Screen.width / baseW, Screen.height / baseH);
 	}
 
 	public virtual void Update () {
