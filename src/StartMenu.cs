@@ -40,8 +40,8 @@ public class StartMenu : MonoBehaviour {
 	}
 
 	public virtual void Update () {
-		// A value of -1 keeps the device screen from dimming while the menu is open.
-		Screen.sleepTimeout = -1;
+		// Keeps the device screen from dimming while the menu is open.
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 	}
 	
 	public virtual void OnGUI () {

@@ -12,6 +12,10 @@ public static class Screen {
 	public static int sleepTimeout;
 }
 
+public static class SleepTimeout {
+	public const int NeverSleep = -1;
+}
+
 /// <summary>
 /// Input lasts one frame; the host sets it through Engine and the frame clears it.
 /// </summary>
