@@ -16,7 +16,6 @@ public class CounDownOver : MonoBehaviour {
 
 	public virtual void Start() {
 	
-		 myTimer=myTimer;
 		// These statics outlive scene loads, so each level start clears the previous level's
 		// flags.
 		Timeup=false;
@@ -33,8 +32,8 @@ public class CounDownOver : MonoBehaviour {
 		
 		{	
 			// Truncates toward zero, so 3.7 seconds shows "3".
-			int perGold = (int)(myTimer);
-			guiText.text = perGold.ToString();
+			int secondsLeft = (int)myTimer;
+			guiText.text = secondsLeft.ToString();
 		}
 	}
 	}
