@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The rules the jobs rest on, where a fault would hide.
+/// The rules that play rests on, where a fault would hide.
 /// </summary>
 public class Rules : Play {
 	[Theory]

@@ -3,9 +3,9 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// One test a job of the game, each run in the scenes the player builds.
+/// One test for each thing the game offers, each run in the scenes the player builds.
 /// </summary>
-public class Jobs : Play {
+public class Features : Play {
 	[Fact]
 	public void StartScreenOpensPageOneAndTheStoresAndQuits () {
 		Screen.sleepTimeout = 0;
